@@ -51,8 +51,8 @@ namespace LVPubMedSearcherLib
         /// </summary>
         public void SetTypeSearchDialog(bool bProgress)
         {
-            this.pictureBox_indicator.Enabled = bProgress;
-            this.progressBar.Enabled = !bProgress;
+            this.pictureBox_indicator.Enabled = !bProgress;
+            this.progressBar.Enabled = bProgress;
         }
 
         /// <summary>

@@ -57,6 +57,21 @@ public class LVPubMedSerchingDialogTests
     }
 
     [Fact]
+    public void SetTypeSearchDialogEnablesTheChosenIndicator()
+    {
+        using (var form = new LVPubMedSearcherForm())
+        {
+            var dialog = Open(form, false);
+            dialog.SetTypeSearchDialog(true);
+            Assert.True(dialog.Controls["progressBar"].Enabled);
+            Assert.False(dialog.Controls["pictureBox_indicator"].Enabled);
+            dialog.SetTypeSearchDialog(false);
+            Assert.False(dialog.Controls["progressBar"].Enabled);
+            Assert.True(dialog.Controls["pictureBox_indicator"].Enabled);
+        }
+    }
+
+    [Fact]
     public void CancelClosesTheDialogThroughTheFormAndResetsTheFlag()
     {
         using (var form = new LVPubMedSearcherForm())
