@@ -82,7 +82,6 @@ public class LVPubMedSerchingDialogTests
             ((Button)dialog.Controls["search_cancel_button"]).PerformClick();
             Assert.False(LVPubMedSerchingDialog.bProgress);
             Assert.True(dialog.IsDisposed);
-            form.CloseSearchingDialog();
 
             var next = form.ShowSearchingDialog();
             Assert.True(next.Controls["pictureBox_indicator"].Visible);
