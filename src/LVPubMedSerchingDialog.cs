@@ -41,7 +41,7 @@ namespace LVPubMedSearcherLib
 
         public void SetSearchInfo(int nCount)
         {
-            this.search_label.Text = string.Format("{1} （{0}件）", nCount, "検索中...");
+            this.search_label.Text = string.Format("検索中... （{0}件）", nCount);
             this.Refresh();
         }
 
